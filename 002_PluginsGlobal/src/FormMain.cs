@@ -32,7 +32,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 
 			snapshotsStorage = new SnapshotsStorage();
 
-			LastMasterPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).ToString() + "\\";
+			LastMasterPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).ToString() + Path.DirectorySeparatorChar;
 			tboxPathsMaster.Text = LastMasterPath;
 			Outputs = new Dictionary<string, string>();
 
@@ -576,9 +576,9 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 		{
 			string currentMasterPath = tboxPathsMaster.Text;
 
-			if (!currentMasterPath.EndsWith("\\"))
+			if (!currentMasterPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
 			{
-				currentMasterPath += "\\";
+				currentMasterPath += Path.DirectorySeparatorChar;
 			}
 
 			Action<TextBox, string> TextboxUpdater = (textbox, defaultFileName) =>

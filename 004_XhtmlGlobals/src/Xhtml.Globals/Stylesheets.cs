@@ -18,7 +18,7 @@ namespace Plugin.Xhtml.Globals
                 {
                     PluginName = "Xhtml.Stylesheets",
                     PluginTitle = "Stylesheets",
-                    PluginTypeSet = TypeSetBase.Xhtml,
+                    PluginTypeSet = TypeSetBase.XHTML,
                     CannotBeRequired = false,
                     ParentComponent = "Xhtml.Head",
                     PositionInParent = 0

@@ -10,7 +10,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile {
 
         private string SnapshotsPath {
             get {
-                return Path.GetDirectoryName( Assembly.GetExecutingAssembly().Location ) + "\\Snaps";
+                return Path.Combine( Path.GetDirectoryName( Assembly.GetExecutingAssembly().Location ), "Snaps" );
             }
         }
 

@@ -13,7 +13,7 @@ namespace Plugin.Xhtml.Globals
 				{
 					PluginName = "Xhtml.Master"
 					, PluginTitle = "Root"
-					, PluginTypeSet = TypeSetBase.Html
+					, PluginTypeSet = TypeSetBase.XHTML
 					, CannotBeRequired = false
 					, ParentComponent = null
 					, PositionInParent = null

@@ -53,7 +53,7 @@ namespace Plugin.JavaScript.Globals
                            {
                                PluginName = "Css.JQuery",
                                PluginTitle = "JQuery",
-                               PluginTypeSet = TypeSetBase.Global,
+                               PluginTypeSet = TypeSetBase.JavaScript,
                                CannotBeRequired = false,
                                ParentComponent = null,
                                PositionInParent = null

@@ -138,7 +138,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 			listSavedSnaps.InvokeIfRequired((list) =>
 			{
 				list.Items.Clear();
-				list.Items.AddRange(snapshotsStorage.LoadAll().ToArray());
+				list.Items.AddRange(snapshotsStorage.LoadAll().Where((c) => c.id != Guid.Empty).ToArray());
 			});
 		}
 

@@ -1,5 +1,5 @@
-using System;
 using System.Linq;
+using Plugin.JavaScript.Globals;
 using SelteLor.Applications.Development.SourceCode.NewWebFile;
 using Xunit;
 
@@ -7,24 +7,6 @@ namespace NewWebFile.Tests
 {
     public class DataTests
     {
-        /// <summary>A component whose output is a fixed format text.</summary>
-        class FormatPlugin : FormlessPlugin<PluginsOptions>, IPlugin
-        {
-            public string Output;
-            public PluginMeta Meta { get { return new PluginMeta(); } }
-            public string GenerateOutput() { return Output; }
-        }
-
-        static Component Part(string name, string output, string parent = null, int? position = null, bool enabled = true)
-        {
-            var component = new Component { Name = name, ParentComponent = parent, PositionInParent = position, Enabled = enabled, Plugin = new FormatPlugin { Output = output } };
-            if (parent != null)
-            {
-                component.Requirements.Add("Top");
-            }
-            return component;
-        }
-
         [Fact]
         public void LoadPluginsFindsThePluginsBesideTheExe()
         {
@@ -40,20 +22,15 @@ namespace NewWebFile.Tests
         public void GenerateOutputFillsSlotsWithEnabledChildrenOnly()
         {
             var data = new Data();
-            var typeSet = new TypeSet("XHTML");
-            typeSet.Components.AddRange(new[]
-            {
-                Part("Top", "<{0}|{1}|{2}>"),
-                Part("Middle", "[{0}]", "Top", 0),
-                Part("Inner", "{{in}}", "Middle", 0),
-                Part("Off", "off", "Top", 1, false),
-                Part("Last", "last", "Top", 2)
-            });
-            data.TypeSets.Add(typeSet);
+            data.LoadPlugins();
+            var xhtml = data.TypeSets.Single(c => c.Title == "XHTML");
+            xhtml.Components.ForEach(c => c.Enabled = c.Title == "Root" || c.Title == "Head");
 
-            Assert.Equal("<[{in}]||last>", data.GenerateOutput()["XHTML"]);
+            Assert.Equal("\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n  <head>\r\n"
+                         + "    <meta http-equiv=\"Content-Type\" content=\"text/html; charset=iso-8859-1\" />\r\n    <title></title>\r\n"
+                         + "  </head>\r\n  <body>\r\n  </body>\r\n</html>", data.GenerateOutput()["XHTML"]);
 
-            typeSet.Components[0].Enabled = false;
+            xhtml.Components.ForEach(c => c.Enabled = c.Title != "Root");
             Assert.Equal(string.Empty, data.GenerateOutput()["XHTML"]);
         }
 
@@ -61,11 +38,12 @@ namespace NewWebFile.Tests
         public void GenerateOutputIsEmptyWithTwoEnabledTopComponents()
         {
             var data = new Data();
-            var typeSet = new TypeSet("CSS");
-            typeSet.Components.AddRange(new[] { Part("One", "one"), Part("Two", "two") });
+            var typeSet = new TypeSet("JavaScript");
+            typeSet.Components.Add(new Component(new JQuery()) { Enabled = true });
+            typeSet.Components.Add(new Component(new JQuery()) { Enabled = true });
             data.TypeSets.Add(typeSet);
 
-            Assert.Equal(string.Empty, data.GenerateOutput()["CSS"]);
+            Assert.Equal(string.Empty, data.GenerateOutput()["JavaScript"]);
         }
 
         [Fact]

@@ -67,7 +67,6 @@ namespace NewWebFile.Tests
             var jquery = Node(form, "JQuery");
             jquery.Checked = true;
             Find<TreeView>("treeComponents").SelectedNode = jquery;
-            Pump(() => false, 200);
 
             var output = Find<TextBox>("textboxOutput");
             Assert.StartsWith("/// <reference path=", output.Text);

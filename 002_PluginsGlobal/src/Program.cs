@@ -8,7 +8,6 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 		[STAThread]
 		static void Main()
 		{
-			Application.EnableVisualStyles();
 			Application.Run(new FormMain());
 		}
 	}

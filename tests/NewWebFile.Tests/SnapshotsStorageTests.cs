@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using SelteLor.Applications.Development.SourceCode.NewWebFile;
 using Xunit;
@@ -48,6 +49,11 @@ namespace NewWebFile.Tests
 
             Assert.Equal("Last used settings", current.Title);
             Assert.Equal("JavaScript", current.Groups.Single().Name);
+
+            // The shorter snap leaves nothing of the longer one behind: the file is what a new file holds.
+            storage.Add(Snap("any", "JavaScript"));
+            string[] files = Directory.GetFiles(TestFolder.Snaps);
+            Assert.Equal(File.ReadAllBytes(files.Single(c => Path.GetFileName(c) == "current.snap")), File.ReadAllBytes(files.Single(c => Path.GetFileName(c) != "current.snap")));
         }
 
         [Fact]

@@ -96,7 +96,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile {
             if( !Directory.Exists( this.SnapshotsPath ) ) {
                 Directory.CreateDirectory( this.SnapshotsPath );
             }
-            using( var fileStream = File.Open( fileName, createNew ? FileMode.CreateNew : FileMode.OpenOrCreate ) ) {
+            using( var fileStream = File.Open( fileName, createNew ? FileMode.CreateNew : FileMode.Create ) ) {
                 using( var zipStream = new System.IO.Compression.GZipStream( fileStream, System.IO.Compression.CompressionMode.Compress ) ) {
                     var binFormatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                     binFormatter.Serialize( zipStream, snapshot );
@@ -257,7 +257,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile {
                         foreach( Type type in pluginAssembly.GetTypes() ) {
                             Type pluginInterface = type.GetInterface( "SelteLor.Applications.Development.SourceCode.NewWebFile.IPlugin", true );
                             if( pluginInterface != null ) {
-                                var pluginInstance = (IPlugin)Activator.CreateInstance( pluginAssembly.GetType( Path.GetFileNameWithoutExtension( dllFileFullPath ) + "." + type.Name ) );
+                                var pluginInstance = (IPlugin)Activator.CreateInstance( type );
 
                                 if( this.OnLoadPluginsState != null ) {
                                     this.OnLoadPluginsState( pluginInstance.Meta.PluginName );

@@ -374,6 +374,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 
 					if (foundPlugin.OptionsUserControl != null)
 					{
+						foundPlugin.SettingsChanged -= new SettingsChangedHandler(CurrentPlugin_SettingsChanged);
 						foundPlugin.SettingsChanged += new SettingsChangedHandler(CurrentPlugin_SettingsChanged);
 						panelPluginContents.Controls.Add(foundPlugin.OptionsUserControl);
 					}
@@ -587,8 +588,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 				{
 					textbox.Text = currentMasterPath + defaultFileName;
 				}
-
-				if (textbox.Text.StartsWith(LastMasterPath))
+				else if (textbox.Text.StartsWith(LastMasterPath))
 				{
 					textbox.Text = currentMasterPath + textbox.Text.Substring(LastMasterPath.Length);
 				}
@@ -694,7 +694,14 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 					{
 						if (!File.Exists(textBox.Text))
 						{
-							File.WriteAllText(textBox.Text, Outputs[name]);
+							try
+							{
+								File.WriteAllText(textBox.Text, Outputs[name]);
+							}
+							catch (Exception ex)
+							{
+								SetStatus("Failed to store " + textBox.Text + " with error: " + ex.Message);
+							}
 							UpdatePathsTextbox(textBox);
 						}
 					}

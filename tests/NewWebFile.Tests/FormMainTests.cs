@@ -97,6 +97,13 @@ namespace NewWebFile.Tests
             Assert.Contains("$(window).ready(function () {", File.ReadAllText(javaScriptPath.Text));
             Assert.Equal(Color.Salmon, javaScriptPath.BackColor);
             Assert.Equal("old", File.ReadAllText(Path.Combine(folder, "index.html")));
+
+            // A file that cannot be written is reported and the other files are still stored.
+            File.Delete(Path.Combine(folder, "index.html"));
+            javaScriptPath.Text = Path.Combine(folder, "missing", "g.js");
+            Find<Button>("btnSaveFiles").PerformClick();
+            Assert.StartsWith("Failed to store " + javaScriptPath.Text, Find<StatusStrip>("statusStrip").Items["labelStatus"].Text);
+            Assert.True(File.Exists(Path.Combine(folder, "index.html")));
             Directory.Delete(folder, true);
         }
 

@@ -564,6 +564,7 @@ namespace Plugin.Xhtml.Globals
         private void timerCopiedStatus_Tick(object sender, EventArgs e)
         {
             lblCopied.Visible = false;
+            timerCopiedStatus.Enabled = false;
         }
 
         private void checkIncludeLogo_CheckedChanged(object sender, EventArgs e)

@@ -65,8 +65,11 @@ namespace Plugin.Xhtml.Globals
 
 		private void tboxStylesheetUrl_TextChanged(object sender, EventArgs e)
 		{
-			this.Options.StylesheetUrl = this.tboxStylesheetUrl.Text;
-			this.OnSettingsChanged();
+			if (!this.Loading)
+			{
+				this.Options.StylesheetUrl = this.tboxStylesheetUrl.Text;
+				this.OnSettingsChanged();
+			}
 		}
 
 		#endregion

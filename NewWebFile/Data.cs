@@ -60,14 +60,14 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile {
                 //  Пропускать файл с последними настройками не нужно. Это - задача объекта,
                 //  который использует данный метод.
                 if( File.Exists( fileName ) ) {
-                    Snapshot currentSnap = this.Load( fileName );
+                    Snapshot loadedSnap = this.Load( fileName );
 
                     string shortName = Path.GetFileNameWithoutExtension( fileName );
                     if( shortName != this.CurrentSnapshotShortName ) {
-                        currentSnap.id = new Guid( shortName );
+                        loadedSnap.id = new Guid( shortName );
                     }
 
-                    yield return currentSnap;
+                    yield return loadedSnap;
                 }
             }
         }

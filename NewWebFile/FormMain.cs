@@ -32,7 +32,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 
 			snapshotsStorage = new SnapshotsStorage();
 
-			LastMasterPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory).ToString() + Path.DirectorySeparatorChar;
+			LastMasterPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + Path.DirectorySeparatorChar;
 			tboxPathsMaster.Text = LastMasterPath;
 			Outputs = new Dictionary<string, string>();
 
@@ -67,8 +67,8 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 
 			var loadingPlugins = new MethodInvoker(() =>
 			{
-				ApplicationData.OnLoadPluginsState += new Data.LPStateHandler(SubData_OnLoadingPluginsState);
-				ApplicationData.OnLoadPluginsError += new Data.LPErrorHandler(SubData_OnLoadPluginsError);
+				ApplicationData.OnLoadPluginsState += new Data.LPStateHandler(ApplicationData_OnLoadPluginsState);
+				ApplicationData.OnLoadPluginsError += new Data.LPErrorHandler(ApplicationData_OnLoadPluginsError);
 				ApplicationData.LoadPlugins();
 				RefreshOutput();
 			});
@@ -125,7 +125,7 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 				SetStatus("Failed to load last used settings with error: " + e.Message);
 			}
 
-			textboxNewSnapName.InvokeIfRequired((tree) =>
+			textboxNewSnapName.InvokeIfRequired((textbox) =>
 			{
 				TextboxNewSnapName_TextChanged(this, null);
 			});
@@ -222,12 +222,12 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 			return result;
 		}
 
-		private void SubData_OnLoadPluginsError(string DllFileName, Exception e)
+		private void ApplicationData_OnLoadPluginsError(string DllFileName, Exception e)
 		{
 			MessageBox.Show("Loading plugin from " + DllFileName + " failed with error " + e.Message + "\r\n" + e.StackTrace, "Plugin failure", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
-		private void SubData_OnLoadingPluginsState(string PluginName)
+		private void ApplicationData_OnLoadPluginsState(string PluginName)
 		{
 			SetStatus("Loading plugin " + PluginName + "...");
 		}
@@ -275,15 +275,15 @@ namespace SelteLor.Applications.Development.SourceCode.NewWebFile
 
 		private void UpdateSaveFilesButtonStatus()
 		{
-			int foo = 0;
-			foo += checkSaveXhtml.Checked ? 1 : 0;
-			foo += checkSaveCss.Checked ? 1 : 0;
-			foo += checkSaveJavaScript.Checked ? 1 : 0;
-			foo += checkSaveXml.Checked ? 1 : 0;
-			foo += checkSaveXslt.Checked ? 1 : 0;
-			foo += checkSavePhp.Checked ? 1 : 0;
+			int checkedCount = 0;
+			checkedCount += checkSaveXhtml.Checked ? 1 : 0;
+			checkedCount += checkSaveCss.Checked ? 1 : 0;
+			checkedCount += checkSaveJavaScript.Checked ? 1 : 0;
+			checkedCount += checkSaveXml.Checked ? 1 : 0;
+			checkedCount += checkSaveXslt.Checked ? 1 : 0;
+			checkedCount += checkSavePhp.Checked ? 1 : 0;
 
-			switch (foo)
+			switch (checkedCount)
 			{
 				case 0:
 					btnSaveFiles.Enabled = false;

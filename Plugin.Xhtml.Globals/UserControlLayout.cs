@@ -367,9 +367,9 @@ namespace Plugin.Xhtml.Globals
             this.panelCustom.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
-
-            #endregion
         }
+
+        #endregion
 
         /// <summary>
         /// Constructor
